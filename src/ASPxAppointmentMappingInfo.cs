@@ -3,9 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.Design;
 using System.Security.Permissions;
-using DevExpress.Data;
 using DevExpress.XtraScheduler.Native;
 using DevExpress.Web.ASPxScheduler.Internal;
 #endregion

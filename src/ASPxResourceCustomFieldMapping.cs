@@ -3,7 +3,6 @@
 using System;
 using System.ComponentModel;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.Design;
 using System.Security.Permissions;
 
 #endregion

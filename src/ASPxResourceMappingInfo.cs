@@ -2,9 +2,7 @@
 using System;
 using System.ComponentModel;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.Design;
 using System.Security.Permissions;
-using DevExpress.Data;
 using DevExpress.XtraScheduler.Native;
 using DevExpress.Web.ASPxScheduler.Internal;
 using System.Collections.Generic;

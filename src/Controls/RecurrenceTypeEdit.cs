@@ -13,7 +13,6 @@ using DevExpress.Web.Internal;
 using DevExpress.XtraScheduler.Native;
 using DevExpress.XtraScheduler;
 using DevExpress.Web.ASPxScheduler.Internal;
-using DevExpress.Web.ASPxScheduler.Controls.Internal;
 namespace DevExpress.Web.ASPxScheduler.Controls {
 	[
 	Designer("DevExpress.Web.ASPxScheduler.Design.RecurrenceControlDesigner, DevExpress.Web.ASPxScheduler.v14.2.Design, Version=14.2.7.0, Culture=neutral, PublicKeyToken=b88d1754d700e49a"), DXWebToolboxItem(true),
