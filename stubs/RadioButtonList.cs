@@ -5,7 +5,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Globalization;
-using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -46,39 +45,9 @@ namespace DevExpress.Web {
 		protected void RegisterIncludeScript(Type type, string resourceName) {
 			Page.ClientScript.RegisterClientScriptResource(type, resourceName);
 		}
-		protected override void OnPreRender(EventArgs e) {
-			base.OnPreRender(e);
-			RegisterEditorIncludeScripts();
-		}
-		protected override void RenderContents(HtmlTextWriter writer) {
-			PrepareControlHierarchy();
-			foreach(ListEditItem item in Items) {
-				string itemValue = Convert.ToString(Convert.ChangeType(item.Value, ValueType, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
-				writer.AddAttribute(HtmlTextWriterAttribute.Type, "radio");
-				writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
-				writer.AddAttribute(HtmlTextWriterAttribute.Value, itemValue);
-				if(itemValue == Convert.ToString(Value, CultureInfo.InvariantCulture))
-					writer.AddAttribute(HtmlTextWriterAttribute.Checked, "checked");
-				writer.RenderBeginTag(HtmlTextWriterTag.Input);
-				writer.RenderEndTag();
-				writer.Write(HttpUtility.HtmlEncode(item.Text));
-			}
-		}
 	}
 
-	/// <summary>Reads and writes a value type by its name in markup.</summary>
 	public class ValueTypeTypeConverter : TypeConverter {
-		public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType) {
-			return sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
-		}
-		public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value) {
-			string name = value as string;
-			return name != null ? Type.GetType(name, true) : base.ConvertFrom(context, culture, value);
-		}
-		public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType) {
-			Type type = value as Type;
-			return type != null && destinationType == typeof(string) ? type.FullName : base.ConvertTo(context, culture, value, destinationType);
-		}
 	}
 
 	[AttributeUsage(AttributeTargets.Property)]
