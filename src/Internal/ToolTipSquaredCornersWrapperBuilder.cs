@@ -33,8 +33,7 @@ namespace DevExpress.Web.ASPxScheduler.Internal {
 		public override void PrepareWrap(bool showStem) {
 			base.PrepareWrap(showStem);
 			// Applied after the base preparation, so this style lands on the cell last.
-			AppearanceStyleBase stemStyle = Control.Styles.GetToolTipSquaredCornersStyle();
-			stemStyle.AssignToControl(ToolTipContainerCell);
+			Control.Styles.GetToolTipSquaredCornersStyle().AssignToControl(ToolTipContainerCell);
 		}
 	}
 	#endregion
