@@ -46,8 +46,7 @@ namespace DevExpress.Web.ASPxScheduler.Controls {
 			set {
 				// Every assigned value goes through GetValidRecurrenceType first, so Value only
 				// ever holds what that method returns.
-				DevExpress.XtraScheduler.RecurrenceType val = ASPxSchedulerRecurrenceControlBase.GetValidRecurrenceType(value);
-				Value = (int)val;
+				Value = (int)ASPxSchedulerRecurrenceControlBase.GetValidRecurrenceType(value);
 			}
 		}
 		[
