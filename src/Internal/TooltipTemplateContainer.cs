@@ -39,7 +39,7 @@ namespace DevExpress.Web.ASPxScheduler.Internal {
 		/// </summary>
 		internal ASPxSchedulerToolTipBase Content {
 			get {
-				if(Controls.Count > 0 && Controls.Count <= 1)
+				if(Controls.Count == 1)
 					return Controls[0] as ASPxSchedulerToolTipBase;
 				return null;
 			}
